@@ -19,6 +19,8 @@ namespace DorriZa.SyntaxHighlightingTextBox
             bool oldPhpMode = first.gs_bPHPmod;
             int oldSelstart = first.gs_nSelstart;
             char oldChar = first.gs_chCharPressed;
+            List<string> words = first.gs_listLastKeyword;
+            int count = words.Count;
             try
             {
                 first.gs_sWord = "document";
@@ -30,12 +32,9 @@ namespace DorriZa.SyntaxHighlightingTextBox
                 Assert.Equal(42, second.gs_nSelstart);
                 Assert.Equal('{', second.gs_chCharPressed);
 
-                List<string> words = first.gs_listLastKeyword;
-                int count = words.Count;
                 words.Add("Math");
                 Assert.Same(words, second.gs_listLastKeyword);
                 Assert.Equal(count + 1, second.gs_listLastKeyword.Count);
-                words.RemoveAt(words.Count - 1);
             }
             finally
             {
@@ -43,6 +42,7 @@ namespace DorriZa.SyntaxHighlightingTextBox
                 first.gs_bPHPmod = oldPhpMode;
                 first.gs_nSelstart = oldSelstart;
                 first.gs_chCharPressed = oldChar;
+                words.RemoveRange(count, words.Count - count);
             }
         }
 
